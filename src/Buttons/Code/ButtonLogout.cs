@@ -1,0 +1,85 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using PrileRel.Custom;
+using PrileRel.Dictionarys.Code;
+using BRush = System.Drawing.Brush;
+using BRushes = System.Drawing.Brushes;
+using FFamily = System.Drawing.FontFamily;
+
+namespace PrileRel.Components.Buttons.Code;
+
+/// <summary>
+/// These properties share names with the other buttons but are registered on ButtonLogout, so they
+/// are separate with their own defaults.
+/// </summary>
+public class ButtonLogout : Button
+{
+    public int LCFontSize
+    {
+        get => (int)GetValue(LCFontSizeProperty);
+        set => SetValue(LCFontSizeProperty, value);
+    }
+
+    public static readonly DependencyProperty LCFontSizeProperty =
+        DependencyProperty.Register("LCFontSize",
+            typeof(int),
+            typeof(ButtonLogout),
+            new PropertyMetadata(DefaultProperties.lcFontSize));
+
+    public Geometry LCIcon
+    {
+        get => (Geometry)GetValue(LCIconProperty);
+        set => SetValue(LCIconProperty, value);
+    }
+
+    public static readonly DependencyProperty LCIconProperty =
+        DependencyProperty.Register("LCIcon",
+            typeof(Geometry),
+            typeof(ButtonLogout),
+            new PropertyMetadata(null));
+
+    public SolidColorBrush LCPressed
+    {
+        get => (SolidColorBrush)GetValue(LCPressedProperty);
+        set => SetValue(LCPressedProperty, value);
+    }
+
+    public static readonly DependencyProperty LCPressedProperty =
+        DependencyProperty.Register("LCPressed",
+            typeof(SolidColorBrush),
+            typeof(ButtonLogout),
+            new PropertyMetadata(Brushes.DimGray));
+
+    public FFamily LCFontFamily
+    {
+        get => (FFamily)GetValue(LCFontFamilyProperty); 
+        set => SetValue(LCFontFamilyProperty, value);
+    }
+    
+    /// <summary>
+    /// The default must be a System.Drawing.FontFamily; Register rejects a mismatched default when
+    /// the class is first initialized.
+    /// </summary>
+    public static readonly DependencyProperty LCFontFamilyProperty =
+        DependencyProperty.Register("LCFontFamily",
+            typeof(FFamily),
+            typeof(ButtonLogout),
+            new PropertyMetadata(FontDictionary.RobotoCondensed));
+
+    public BRush LCForeground
+    {
+        get => (BRush)GetValue(LCForegroundProperty);
+        set => SetValue(LCForegroundProperty, value);
+    }
+
+    /// <summary>
+    /// BRushes.White is the System.Drawing brush, matching the BRush property type, not the WPF
+    /// Brushes used by LCPressed.
+    /// </summary>
+    public static readonly DependencyProperty LCForegroundProperty =
+        DependencyProperty.Register("LCForeground",
+            typeof(BRush),
+            typeof(ButtonLogout),
+            new PropertyMetadata(BRushes.White));
+}
