@@ -1,5 +1,4 @@
 using PrileRel.Custom;
-using System.Drawing;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -25,7 +24,7 @@ namespace PrileRel.Components.Datagrid
         /// it, so it has no effect on the text shown.
         /// </summary>
         public static readonly DependencyProperty LCFontFamilyProperty =
-          DependencyProperty.Register(nameof(LCFontFamily), typeof(System.Drawing.FontFamily),
+          DependencyProperty.Register(nameof(LCFontFamily), typeof(System.Windows.Media.FontFamily),
               typeof(DataGridPanelList), new PropertyMetadata(DefaultProperties.lcFontFamily));
 
         /// <summary>
@@ -84,9 +83,9 @@ namespace PrileRel.Components.Datagrid
             set => SetValue(LCTextProperty, value);
         }
 
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get => (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty);
+            get => (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty);
             set => SetValue(LCFontFamilyProperty, value);
         }
 

@@ -62,7 +62,7 @@ namespace PrileRel.Components.Datagrid
         /// Uses the System.Drawing FontFamily type, and no element in the XAML binds to it.
         /// </summary>
         public static readonly DependencyProperty LCFontFamilyProperty =
-          DependencyProperty.Register(nameof(LCFontFamily), typeof(System.Drawing.FontFamily),
+          DependencyProperty.Register(nameof(LCFontFamily), typeof(System.Windows.Media.FontFamily),
               typeof(DataGridPanelListTree), new PropertyMetadata(DefaultProperties.lcFontFamily));
 
 
@@ -128,9 +128,9 @@ namespace PrileRel.Components.Datagrid
             set => SetValue(LCFontSizeProperty, value);
         }
 
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get => (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty);
+            get => (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty);
             set => SetValue(LCFontFamilyProperty, value);
         }
 

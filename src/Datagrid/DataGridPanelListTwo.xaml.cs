@@ -30,7 +30,7 @@ public partial class DataGridPanelListTwo : UserControl
 
     public static readonly DependencyProperty LCBackgroundProperty = DependencyProperty.Register(nameof(LCBackground), typeof(System.Windows.Media.SolidColorBrush), typeof(DataGridPanelListTwo), new PropertyMetadata(System.Windows.Media.Brushes.WhiteSmoke));
     public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register(nameof(LCText), typeof(string), typeof(DataGridPanelListTwo), new PropertyMetadata("xxxx"));
-    public static readonly DependencyProperty LCFontFamilyProperty = DependencyProperty.Register(nameof(LCFontFamily), typeof(System.Drawing.FontFamily), typeof(DataGridPanelListTwo), new PropertyMetadata(lcFontFamily));
+    public static readonly DependencyProperty LCFontFamilyProperty = DependencyProperty.Register(nameof(LCFontFamily), typeof(System.Windows.Media.FontFamily), typeof(DataGridPanelListTwo), new PropertyMetadata(lcFontFamily));
     public static readonly DependencyProperty LCIconProperty = DependencyProperty.Register(nameof(LCIcon), typeof(System.Windows.Media.Geometry), typeof(DataGridPanelListTwo), new PropertyMetadata(null));
     public static readonly DependencyProperty LCIconFillProperty = DependencyProperty.Register(nameof(LCIconFill), typeof(System.Windows.Media.SolidColorBrush), typeof(DataGridPanelListTwo), new PropertyMetadata(System.Windows.Media.Brushes.DimGray));
     /// <summary>
@@ -56,9 +56,9 @@ public partial class DataGridPanelListTwo : UserControl
         get => (string)GetValue(LCTextProperty);
         set => SetValue(LCTextProperty, value);
     }
-    public System.Drawing.FontFamily LCFontFamily
+    public System.Windows.Media.FontFamily LCFontFamily
     {
-        get => (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty);
+        get => (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty);
         set => SetValue(LCFontFamilyProperty, value);
     }
     public System.Windows.Media.Geometry LCIcon

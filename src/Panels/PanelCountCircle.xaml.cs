@@ -1,5 +1,4 @@
 using PrileRel.Custom;
-using PrileRel.Custom.Colors;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;

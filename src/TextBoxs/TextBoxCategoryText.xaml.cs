@@ -1,5 +1,4 @@
 using PrileRel.Custom;
-using PrileRel.Helpers.Influences;
 using System.Media;
 using System.Text.RegularExpressions;
 using System.Windows;

@@ -1,5 +1,5 @@
 using PrileRel.Custom;
-using System.Drawing;
+using System.Windows.Media;
 using System.Windows;
 using System.Windows.Controls;
 using WpfApp = System.Windows.Application;

@@ -1,6 +1,5 @@
 using PrileRel.Custom;
 using PrileRel.Dictionarys.Code;
-using System.Drawing;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -30,13 +29,13 @@ namespace PrileRel.Components.Buttons.Code
                 WpfApp.Current.Shutdown();
             };
         }
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get { return (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty); }
+            get { return (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty); }
             set { SetValue(LCFontFamilyProperty, value); }
         }
         public static readonly DependencyProperty LCFontFamilyProperty =
-            DependencyProperty.Register("LCFontFamily", typeof(System.Drawing.FontFamily),
+            DependencyProperty.Register("LCFontFamily", typeof(System.Windows.Media.FontFamily),
                 typeof(ButtonCloseWindow), new PropertyMetadata(DefaultProperties.lcFontFamily));
         #region LCFILL PROPERTY
         public SolidColorBrush LCFill
@@ -50,7 +49,7 @@ namespace PrileRel.Components.Buttons.Code
         /// </summary>
         public static readonly DependencyProperty LCFillProperty =
             DependencyProperty.Register("LCFill", typeof(SolidColorBrush),
-            typeof(ButtonCloseWindow), new PropertyMetadata(System.Drawing.Brushes.DimGray));
+            typeof(ButtonCloseWindow), new PropertyMetadata(System.Windows.Media.Brushes.DimGray));
         #endregion
     }
 }

@@ -1,6 +1,5 @@
 using PrileRel.Custom;
 using PrileRel.Dictionarys.Code;
-using System.Drawing;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -58,14 +57,14 @@ namespace PrileRel.Components.Buttons.Code
         #endregion
 
         #region LCFONTFAMILY PROPERTY
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get { return (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty); }
+            get { return (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty); }
             set { SetValue(LCFontFamilyProperty, value); }
         }
 
         public static readonly DependencyProperty LCFontFamilyProperty =
-            DependencyProperty.Register("LCFontFamily", typeof(System.Drawing.FontFamily), typeof(ButtonDefault), new PropertyMetadata(DefaultProperties.lcFontFamily));
+            DependencyProperty.Register("LCFontFamily", typeof(System.Windows.Media.FontFamily), typeof(ButtonDefault), new PropertyMetadata(DefaultProperties.lcFontFamily));
         #endregion
 
         #region MOUSEOVER PROPERTY

@@ -24,16 +24,16 @@ namespace PrileRel.Components.Buttons.Code
         {
             WpfApp.Current.Shutdown();
         }
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get { return (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty); }
+            get { return (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty); }
             set { SetValue(LCFontFamilyProperty, value); }
         }
         /// <summary>
         /// Shares its default font with the other buttons through the shared style settings.
         /// </summary>
         public static readonly DependencyProperty LCFontFamilyProperty =
-            DependencyProperty.Register("LCFontFamily", typeof(System.Drawing.FontFamily),
+            DependencyProperty.Register("LCFontFamily", typeof(System.Windows.Media.FontFamily),
                 typeof(ButtonExit), new PropertyMetadata(DefaultProperties.lcFontFamily));
         #region FONTSIZE PROPERTY
         public int LCFontSize

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using System.Drawing;
 using PrileRel.Dictionarys.Code;
 using PrileRel.Custom;
 
@@ -70,18 +69,18 @@ namespace PrileRel.Components.Buttons.Code
         /// </summary>
         public static readonly DependencyProperty LCMouseOverProperty =
             DependencyProperty.Register("LCMouseOver", typeof(SolidColorBrush),
-                typeof(ButtonFunction), new PropertyMetadata(System.Drawing.Brushes.Black));
+                typeof(ButtonFunction), new PropertyMetadata(System.Windows.Media.Brushes.Black));
         #endregion
 
         #region LCFONTFAMILY PROPERTY
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get { return (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty); }
+            get { return (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty); }
             set { SetValue(LCFontFamilyProperty, value); }
         }
 
         public static readonly DependencyProperty LCFontFamilyProperty =
-            DependencyProperty.Register("LCFontFamily", typeof(System.Drawing.FontFamily), typeof(ButtonFunction), new PropertyMetadata(DefaultProperties.lcFontFamily));
+            DependencyProperty.Register("LCFontFamily", typeof(System.Windows.Media.FontFamily), typeof(ButtonFunction), new PropertyMetadata(DefaultProperties.lcFontFamily));
         #endregion
 
         #region LCFONTSIZE PROPEERTY

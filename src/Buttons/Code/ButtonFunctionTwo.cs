@@ -1,6 +1,5 @@
 using PrileRel.Custom;
 using PrileRel.Dictionarys.Code;
-using System.Drawing;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -50,17 +49,17 @@ namespace PrileRel.Components.Buttons.Code
                 typeof(ButtonFunctionTwo), new PropertyMetadata(DefaultProperties.lcFill));
         #endregion
         #region LCForeground PROPERTY
-        public System.Drawing.Brush LCForeground
+        public System.Windows.Media.Brush LCForeground
         {
-            get { return (System.Drawing.Brush)GetValue(LCForegroundProperty); }
+            get { return (System.Windows.Media.Brush)GetValue(LCForegroundProperty); }
             set { SetValue(LCForegroundProperty, value); }
         }
         /// <summary>
-        /// Foreground is declared as System.Drawing.Brush, a different type from the WPF
+        /// Foreground is declared as Brush, so any brush kind is accepted, unlike the
         /// SolidColorBrush used for fill and hover.
         /// </summary>
         public static readonly DependencyProperty LCForegroundProperty =
-            DependencyProperty.Register("LCForeground", typeof(System.Drawing.Brush),
+            DependencyProperty.Register("LCForeground", typeof(System.Windows.Media.Brush),
             typeof(ButtonFunctionTwo),
             new PropertyMetadata(DefaultProperties.lcForeground));
         #endregion
@@ -87,16 +86,16 @@ namespace PrileRel.Components.Buttons.Code
         /// </summary>
         public static readonly DependencyProperty LCMouseOverProperty =
             DependencyProperty.Register("LCMouseOver", typeof(SolidColorBrush),
-            typeof(ButtonFunctionTwo), new PropertyMetadata(System.Drawing.Brushes.Black));
+            typeof(ButtonFunctionTwo), new PropertyMetadata(System.Windows.Media.Brushes.Black));
         #endregion
         #region LCFONTFAMILY PROPERTY
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get { return (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty); }
+            get { return (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty); }
             set { SetValue(LCFontFamilyProperty, value); }
         }
         public static readonly DependencyProperty LCFontFamilyProperty =
-            DependencyProperty.Register("LCFontFamily", typeof(System.Drawing.FontFamily),
+            DependencyProperty.Register("LCFontFamily", typeof(System.Windows.Media.FontFamily),
             typeof(ButtonFunctionTwo), new PropertyMetadata(DefaultProperties.lcFontFamily));
         #endregion
         #region LCISENABLED_PROPERTY

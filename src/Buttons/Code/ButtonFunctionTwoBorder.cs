@@ -2,7 +2,6 @@ using PrileRel.Dictionarys.Code;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using System.Drawing;
 using PrileRel.Custom;
 
 namespace PrileRel.Components.Buttons.Code
@@ -53,18 +52,18 @@ namespace PrileRel.Components.Buttons.Code
         public static readonly DependencyProperty LCFillProperty =
             DependencyProperty.Register("LCFill", typeof(SolidColorBrush),
             typeof(ButtonFunctionTwoBorder),
-            new PropertyMetadata(System.Drawing.Brushes.DimGray));
+            new PropertyMetadata(System.Windows.Media.Brushes.DimGray));
         #endregion
         #region LCFOREGROUND PROPERTY
-        public System.Drawing.Brush LCForeground
+        public System.Windows.Media.Brush LCForeground
         {
-            get { return (System.Drawing.Brush)GetValue(LCForegroundProperty); }
+            get { return (System.Windows.Media.Brush)GetValue(LCForegroundProperty); }
             set { SetValue(LCForegroundProperty, value); }
         }
         public static readonly DependencyProperty LCForegroundProperty =
-            DependencyProperty.Register("LCForeground", typeof(System.Drawing.Brush),
+            DependencyProperty.Register("LCForeground", typeof(System.Windows.Media.Brush),
             typeof(ButtonFunctionTwoBorder),
-            new PropertyMetadata(System.Drawing.Brushes.DimGray));
+            new PropertyMetadata(System.Windows.Media.Brushes.DimGray));
         #endregion
         #region LCICON PROPERTY
         public Geometry LCIcon
@@ -86,12 +85,12 @@ namespace PrileRel.Components.Buttons.Code
         }
         public static readonly DependencyProperty LCMouseOverProperty =
             DependencyProperty.Register("LCMouseOver", typeof(SolidColorBrush),
-            typeof(ButtonFunctionTwoBorder), new PropertyMetadata(System.Drawing.Brushes.Black));
+            typeof(ButtonFunctionTwoBorder), new PropertyMetadata(System.Windows.Media.Brushes.Black));
         #endregion
         #region LCFONTFAMILY PROPERTY
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get { return (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty); }
+            get { return (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty); }
             set { SetValue(LCFontFamilyProperty, value); }
         }
         /// <summary>
@@ -99,7 +98,7 @@ namespace PrileRel.Components.Buttons.Code
         /// changing the shared setting does not affect this button.
         /// </summary>
         public static readonly DependencyProperty LCFontFamilyProperty =
-            DependencyProperty.Register("LCFontFamily", typeof(System.Drawing.FontFamily),
+            DependencyProperty.Register("LCFontFamily", typeof(System.Windows.Media.FontFamily),
             typeof(ButtonFunctionTwoBorder), new PropertyMetadata(FontDictionary.RobotoCondensed));
         #endregion
         #region LCISENABLED_PROPERTY

@@ -4,8 +4,8 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using PrileRel.Custom;
 using PrileRel.Enums;
-using BRush = System.Drawing.Brush;
-using FFamily = System.Drawing.FontFamily;
+using BRush = System.Windows.Media.Brush;
+using FFamily = System.Windows.Media.FontFamily;
 
 namespace PrileRel.Components.Buttons.Code;
 

@@ -3,9 +3,9 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using PrileRel.Custom;
 using PrileRel.Dictionarys.Code;
-using BRush = System.Drawing.Brush;
-using BRushes = System.Drawing.Brushes;
-using FFamily = System.Drawing.FontFamily;
+using BRush = System.Windows.Media.Brush;
+using BRushes = System.Windows.Media.Brushes;
+using FFamily = System.Windows.Media.FontFamily;
 
 namespace PrileRel.Components.Buttons.Code;
 
@@ -58,8 +58,8 @@ public class ButtonLogout : Button
     }
     
     /// <summary>
-    /// The default must be a System.Drawing.FontFamily; Register rejects a mismatched default when
-    /// the class is first initialized.
+    /// The default must be a WPF FontFamily; Register rejects a mismatched default when the class
+    /// is first initialized.
     /// </summary>
     public static readonly DependencyProperty LCFontFamilyProperty =
         DependencyProperty.Register("LCFontFamily",
@@ -74,8 +74,7 @@ public class ButtonLogout : Button
     }
 
     /// <summary>
-    /// BRushes.White is the System.Drawing brush, matching the BRush property type, not the WPF
-    /// Brushes used by LCPressed.
+    /// Typed as Brush, so any brush kind is accepted, unlike the SolidColorBrush of LCPressed.
     /// </summary>
     public static readonly DependencyProperty LCForegroundProperty =
         DependencyProperty.Register("LCForeground",

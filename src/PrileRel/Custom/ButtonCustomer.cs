@@ -1,5 +1,4 @@
 using PrileRel.Dictionarys.Code;
-using System.Drawing;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -39,16 +38,15 @@ namespace PrileRel.Custom
 
 
         /// <summary>
-        /// This property's type is System.Drawing.FontFamily, not the WPF one; a WPF FontFamily
-        /// cannot be assigned to it, and the default value must be of the System.Drawing type or
+        /// The default value must be a WPF FontFamily, like the property type, or
         /// registration throws when the type initializes.
         /// </summary>
         public static readonly DependencyProperty LCFontFamilyProperty =
-        DependencyProperty.Register("LCFontFamily", typeof(System.Drawing.FontFamily), typeof(ButtonCustomer)
+        DependencyProperty.Register("LCFontFamily", typeof(System.Windows.Media.FontFamily), typeof(ButtonCustomer)
             , new PropertyMetadata(FontDictionary.RobotoCondensed));
-        public System.Drawing.FontFamily LCFontFamily
+        public System.Windows.Media.FontFamily LCFontFamily
         {
-            get { return (System.Drawing.FontFamily)GetValue(LCFontFamilyProperty); }
+            get { return (System.Windows.Media.FontFamily)GetValue(LCFontFamilyProperty); }
             set { SetValue(LCFontFamilyProperty, value); }
         }
 

@@ -79,7 +79,7 @@ namespace PrileRel.Custom
         }
 
         /// <summary>
-        /// Uses the WPF FontFamily, unlike ButtonCustomer, so the same FontDictionary value must be
+        /// Uses the WPF FontFamily, like ButtonCustomer, so the same FontDictionary value must be
         /// a WPF FontFamily here or type initialization throws.
         /// </summary>
         public static readonly DependencyProperty LCFontFamilyProperty =

@@ -1,4 +1,3 @@
-using PrileRel.Custom.Colors;
 using PrileRel.Custom;
 using System.Windows;
 using System.Windows.Media;

@@ -1,0 +1,11 @@
+namespace PrileRel.Enums
+{
+    /// <summary>
+    /// Kind of path that ButtonFunctionValidate looks for at LCPath.
+    /// </summary>
+    public enum PathType
+    {
+        File,
+        Directory
+    }
+}
