@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace PrileRel.Example;
+
+public partial class App : Application
+{
+}
