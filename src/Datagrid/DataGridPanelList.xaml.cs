@@ -20,8 +20,7 @@ namespace PrileRel.Components.Datagrid
                  typeof(DataGridPanelList), new PropertyMetadata("xxxx"));
 
         /// <summary>
-        /// Uses the System.Drawing FontFamily type, not the WPF one, and the XAML does not bind to
-        /// it, so it has no effect on the text shown.
+        /// Bound to the font family of the title, the search box and the count.
         /// </summary>
         public static readonly DependencyProperty LCFontFamilyProperty =
           DependencyProperty.Register(nameof(LCFontFamily), typeof(System.Windows.Media.FontFamily),

@@ -59,7 +59,7 @@ namespace PrileRel.Components.Datagrid
              typeof(DataGridPanelListTree), new PropertyMetadata(DefaultProperties.lcFontSize));
 
         /// <summary>
-        /// Uses the System.Drawing FontFamily type, and no element in the XAML binds to it.
+        /// Shared by the title, the stock code and the count text.
         /// </summary>
         public static readonly DependencyProperty LCFontFamilyProperty =
           DependencyProperty.Register(nameof(LCFontFamily), typeof(System.Windows.Media.FontFamily),

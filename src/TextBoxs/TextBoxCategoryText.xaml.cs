@@ -37,11 +37,11 @@ public partial class TextBoxCategoryText : UserControl
     /// Defaults to upper case, so typed letters are converted before they reach LCText.
     /// </summary>
     public static readonly DependencyProperty LCCharacterCasingProperty =
-        DependencyProperty.Register(" LCCharacterCasing", typeof(CharacterCasing), typeof(TextBoxCategoryText), new PropertyMetadata(CharacterCasing.Upper));
+        DependencyProperty.Register("LCCharacterCasing", typeof(CharacterCasing), typeof(TextBoxCategoryText), new PropertyMetadata(CharacterCasing.Upper));
     public static readonly DependencyProperty LCForegroundTitleProperty =
           DependencyProperty.Register("LCForegroundTitle", typeof(SolidColorBrush), typeof(TextBoxCategoryText), new PropertyMetadata(DefaultProperties.lcFill));
     public static readonly DependencyProperty LCForegroundProperty =
-        DependencyProperty.Register(" LCForeground", typeof(SolidColorBrush), typeof(TextBoxCategoryText), new PropertyMetadata(DefaultProperties.lcFill));
+        DependencyProperty.Register("LCForeground", typeof(SolidColorBrush), typeof(TextBoxCategoryText), new PropertyMetadata(DefaultProperties.lcFill));
     public static readonly DependencyProperty LCIsEnabledProperty =
         DependencyProperty.Register("LCIsEnabled", typeof(bool), typeof(TextBoxCategoryText), new PropertyMetadata(true));
     /// <summary>

@@ -72,7 +72,7 @@ namespace PrileRel.Components.TextBoxs
             set => SetValue(LCCharacterCasingProperty, value);
         }
         public static readonly DependencyProperty LCCharacterCasingProperty =
-            DependencyProperty.Register(" LCCharacterCasing", typeof(CharacterCasing), typeof(TextBoxGroupCategory),
+            DependencyProperty.Register("LCCharacterCasing", typeof(CharacterCasing), typeof(TextBoxGroupCategory),
             new PropertyMetadata(CharacterCasing.Upper));
 
 
@@ -92,7 +92,7 @@ namespace PrileRel.Components.TextBoxs
             set => SetValue(LCForegroundProperty, value);
         }
         public static readonly DependencyProperty LCForegroundProperty =
-            DependencyProperty.Register(" LCForeground", typeof(SolidColorBrush), typeof(TextBoxGroupCategory),
+            DependencyProperty.Register("LCForeground", typeof(SolidColorBrush), typeof(TextBoxGroupCategory),
             new PropertyMetadata(DefaultProperties.lcForeground));
 
 

@@ -62,7 +62,7 @@ namespace PrileRel.Components.TextBoxs
         /// Defaults to Upper, so typed letters become capitals. Casing applies only to keyboard
         /// input, so paths set by the pickers keep their own case.
         /// </summary>
-        public static readonly DependencyProperty LCCharacterCasingProperty = DependencyProperty.Register(" LCCharacterCasing", typeof(CharacterCasing), typeof(TextBoxGroupUrl), new PropertyMetadata(CharacterCasing.Upper));
+        public static readonly DependencyProperty LCCharacterCasingProperty = DependencyProperty.Register("LCCharacterCasing", typeof(CharacterCasing), typeof(TextBoxGroupUrl), new PropertyMetadata(CharacterCasing.Upper));
         public CharacterCasing LCCharacterCasing
         {
             get { return (CharacterCasing)GetValue(LCCharacterCasingProperty); }
@@ -77,7 +77,7 @@ namespace PrileRel.Components.TextBoxs
         }
 
 
-        public static readonly DependencyProperty LCForegroundProperty = DependencyProperty.Register(" LCForeground", typeof(SolidColorBrush), typeof(TextBoxGroupUrl), new PropertyMetadata(DefaultProperties.lcForeground));
+        public static readonly DependencyProperty LCForegroundProperty = DependencyProperty.Register("LCForeground", typeof(SolidColorBrush), typeof(TextBoxGroupUrl), new PropertyMetadata(DefaultProperties.lcForeground));
         public SolidColorBrush LCForeground
         {
             get { return (SolidColorBrush)GetValue(LCForegroundProperty); }

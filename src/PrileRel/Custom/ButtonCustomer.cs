@@ -95,12 +95,10 @@ namespace PrileRel.Custom
         }
 
         /// <summary>
-        /// The registered name starts with a space, so binding or styling by the name
-        /// "LCFontWeight" does not resolve to this property; the default value is the FontWeight
-        /// struct's default.
+        /// The default value is the FontWeight struct's default.
         /// </summary>
         public static readonly DependencyProperty LCFontWeightProperty =
-        DependencyProperty.Register(" LCFontWeight", typeof(FontWeight), typeof(ButtonCustomer),
+        DependencyProperty.Register("LCFontWeight", typeof(FontWeight), typeof(ButtonCustomer),
         new PropertyMetadata());
         public FontWeight LCFontWeight
         {

@@ -92,12 +92,8 @@ namespace PrileRel.Custom
             set { SetValue(LCFontFamilyProperty, value); }
         }
 
-        /// <summary>
-        /// As in ButtonCustomer, the registered name begins with a space, so name-based binding and
-        /// styling do not find it.
-        /// </summary>
         public static readonly DependencyProperty LCFontWeightProperty =
-        DependencyProperty.Register(" LCFontWeight", typeof(FontWeight), typeof(RadioButtonCustomer),
+        DependencyProperty.Register("LCFontWeight", typeof(FontWeight), typeof(RadioButtonCustomer),
         new PropertyMetadata());
         public FontWeight LCFontWeight
         {
