@@ -51,7 +51,7 @@ namespace PrileRel.Components.Datagrid
         /// </summary>
         public static readonly DependencyProperty LCTextBoxProperty =
           DependencyProperty.Register(nameof(LCTextBox), typeof(string),
-              typeof(DataGridPanelList), new PropertyMetadata(string.Empty));
+              typeof(DataGridPanelList), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         /// <summary>
         /// Bound to the font size of the title, the search box and the count.

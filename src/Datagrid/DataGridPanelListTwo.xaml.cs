@@ -38,8 +38,8 @@ public partial class DataGridPanelListTwo : UserControl
     /// until a binding supplies a value.
     /// </summary>
     public static readonly DependencyProperty LCCountProperty = DependencyProperty.Register(nameof(LCCount), typeof(string), typeof(DataGridPanelListTwo), new PropertyMetadata("0"));
-    public static readonly DependencyProperty LCTextStockCodeProperty = DependencyProperty.Register(nameof(LCTextStockCode), typeof(string), typeof(DataGridPanelListTwo), new PropertyMetadata(string.Empty));
-    public static readonly DependencyProperty LCTextBoxProperty = DependencyProperty.Register(nameof(LCTextBox), typeof(string), typeof(DataGridPanelListTwo), new PropertyMetadata(string.Empty));
+    public static readonly DependencyProperty LCTextStockCodeProperty = DependencyProperty.Register(nameof(LCTextStockCode), typeof(string), typeof(DataGridPanelListTwo), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+    public static readonly DependencyProperty LCTextBoxProperty = DependencyProperty.Register(nameof(LCTextBox), typeof(string), typeof(DataGridPanelListTwo), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
     public static readonly DependencyProperty LCFontSizeProperty = DependencyProperty.Register(nameof(LCFontSize), typeof(int), typeof(DataGridPanelListTwo), new PropertyMetadata(lcFontSize));
 
     #endregion

@@ -84,7 +84,7 @@ public partial class Search : UserControl
 
     public static readonly DependencyProperty LCTextProperty =
         DependencyProperty.Register(nameof(LCText), typeof(string), typeof(Search),
-        new PropertyMetadata(string.Empty));
+        new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
     public string LCText
     {

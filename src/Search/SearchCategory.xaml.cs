@@ -39,7 +39,7 @@ public partial class SearchCategory : UserControl
     /// Mirrors the text box only one way: the TextChanged handler writes here, but nothing writes a
     /// value set on this property back into the field.
     /// </summary>
-    public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register("LCText", typeof(string), typeof(SearchCategory), new PropertyMetadata(string.Empty));
+    public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register("LCText", typeof(string), typeof(SearchCategory), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
     public static readonly DependencyProperty LCFontFamilyProperty = DependencyProperty.Register("LCFontFamily", typeof(FontFamily), typeof(SearchCategory), new PropertyMetadata(DefaultProperties.lcFontFamily));
 

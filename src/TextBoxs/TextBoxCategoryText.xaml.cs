@@ -28,7 +28,7 @@ public partial class TextBoxCategoryText : UserControl
     public static readonly DependencyProperty LCFontSizeProperty =
           DependencyProperty.Register("LCFontSize", typeof(int), typeof(TextBoxCategoryText), new PropertyMetadata(DefaultProperties.lcFontSize));
     public static readonly DependencyProperty LCTextProperty =
-        DependencyProperty.Register("LCText", typeof(string), typeof(TextBoxCategoryText), new PropertyMetadata(DefaultProperties.lcText));
+        DependencyProperty.Register("LCText", typeof(string), typeof(TextBoxCategoryText), new FrameworkPropertyMetadata(DefaultProperties.lcText, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
     public static readonly DependencyProperty LCTitleProperty =
         DependencyProperty.Register("LCTitle", typeof(string), typeof(TextBoxCategoryText), new PropertyMetadata(DefaultProperties.lcText));
     public static readonly DependencyProperty LCFontFamilyProperty =

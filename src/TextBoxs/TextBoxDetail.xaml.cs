@@ -96,8 +96,10 @@ public partial class TextBoxDetail : UserControl
     {
         // Clearing focus first drops any selection the double-click made in the read-only box.
         Keyboard.ClearFocus();
-        // Clipboard.SetText throws if another process holds the clipboard at that moment.
-        Clipboard.SetText(TextProperty.Text);
+        // Clipboard.SetText throws if another process holds the clipboard at that moment; the copy
+        // is then skipped, with no success alert.
+        try { Clipboard.SetText(TextProperty.Text); }
+        catch (System.Runtime.InteropServices.ExternalException) { return; }
 
         if (LCIsCopy)
         {

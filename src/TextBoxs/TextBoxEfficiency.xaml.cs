@@ -23,6 +23,9 @@ public partial class TextBoxEfficiency : UserControl
         _timer.Interval = TimeSpan.FromSeconds(1);
         _timer.Tick += Timer_Tick;
         _timer.Start();
+        // Stopped while the control is out of the tree, so the dispatcher does not keep it alive.
+        Loaded += (s, e) => _timer.Start();
+        Unloaded += (s, e) => _timer.Stop();
     }
 
     private void Timer_Tick(object sender, EventArgs e)
@@ -31,21 +34,21 @@ public partial class TextBoxEfficiency : UserControl
         // depends on the machine. Text that does not parse leaves the current colour.
         if (double.TryParse(txtValue.Text, out double valor))
         {
-            // Bands: 75–100 green, 61–74 goldenrod, 1–60 tomato, exactly 0 dark gray. A value
-            // matching none of them, such as 150 or -3, keeps the previous fill.
+            // Bands: 75–100 green, 61 up to 75 goldenrod, above 0 up to 61 tomato, exactly 0 dark
+            // gray. A value matching none of them, such as 150 or -3, keeps the previous fill.
             if (valor <= 100 && valor >= 75)
             {
                 ellipse.Fill = Brushes.Green;
             }
             else
             {
-                if (valor <= 74 && valor >= 61)
+                if (valor < 75 && valor >= 61)
                 {
                     ellipse.Fill = Brushes.Goldenrod;
                 }
                 else
                 {
-                    if (valor <= 60 && valor >= 1)
+                    if (valor < 61 && valor > 0)
                     {
                         ellipse.Fill = Brushes.Tomato;
                     }

@@ -9,7 +9,7 @@ namespace PrileRel.Components.TextBoxs;
 
 public partial class TextBoxGroup : UserControl
 {
-    public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register("LCText", typeof(string), typeof(TextBoxGroup), new PropertyMetadata(string.Empty)!);
+    public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register("LCText", typeof(string), typeof(TextBoxGroup), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault)!);
 
     public static readonly DependencyProperty LCAllowPointProperty = DependencyProperty.Register("LCAllowPoint", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(false)!);
 

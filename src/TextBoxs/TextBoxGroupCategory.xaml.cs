@@ -23,7 +23,7 @@ namespace PrileRel.Components.TextBoxs
         }
         public static readonly DependencyProperty LCTextProperty =
             DependencyProperty.Register(nameof(LCText), typeof(string), typeof(TextBoxGroupCategory),
-            new PropertyMetadata(DefaultProperties.lcText));
+            new FrameworkPropertyMetadata(DefaultProperties.lcText, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
 
         public bool LCAllowPoint

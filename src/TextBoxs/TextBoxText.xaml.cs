@@ -61,7 +61,7 @@ public partial class TextBoxText : UserControl
 
     public static readonly DependencyProperty LCTextProperty =
         DependencyProperty.Register(nameof(LCText), typeof(string), typeof(TextBoxText),
-        new PropertyMetadata(string.Empty));
+        new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
     public string LCText
     {

@@ -20,7 +20,7 @@ namespace PrileRel.Components.TextBoxs
         /// Bound two-way with UpdateSourceTrigger=PropertyChanged, so this value follows every
         /// keystroke. A picker result replaces whatever was typed.
         /// </summary>
-        public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register("LCText", typeof(string), typeof(TextBoxGroupUrl), new PropertyMetadata(DefaultProperties.lcText));
+        public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register("LCText", typeof(string), typeof(TextBoxGroupUrl), new FrameworkPropertyMetadata(DefaultProperties.lcText, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
         public string LCText
         {
             get { return (string)GetValue(LCTextProperty); }
