@@ -294,7 +294,9 @@ public partial class TextBoxText : UserControl
     /// </summary>
     private async void btnCopy_Click(object sender, RoutedEventArgs e)
     {
-        Clipboard.SetText(text.Text);
+        // Clipboard.SetText throws if another process holds the clipboard; the check is then not shown.
+        try { Clipboard.SetText(text.Text); }
+        catch (System.Runtime.InteropServices.ExternalException) { return; }
         path.Data = System.Windows.Media.Geometry.Parse(Dictionarys.Code.SvgDictionary.check);
         // Requires a "primary" brush in the application resources; the cast throws if the key is
         // absent or holds another type.
