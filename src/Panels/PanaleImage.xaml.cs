@@ -41,14 +41,14 @@ namespace PrileRel.Components.Panels {
         public static readonly DependencyProperty LCPathProperty =
             DependencyProperty.Register(nameof(LCPath), typeof(string),
             typeof(PanaleImage),
-            new PropertyMetadata(OnPdfPathChanged));
+            new PropertyMetadata(OnPathChanged));
 
         public string LCPath {
             get { return (string)GetValue(LCPathProperty); }
             set { SetValue(LCPathProperty, value); }
         }
 
-        private static void OnPdfPathChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) {
+        private static void OnPathChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) {
             var control = (PanaleImage)d;
             control.VerifyPath();
         }

@@ -61,11 +61,11 @@ public partial class PanelImageClick : UserControl
     }
 
     /// <summary>
-    /// No default value is given, so LCPath starts as null. OnPdfPathChanged runs only when the
+    /// No default value is given, so LCPath starts as null. OnPathChanged runs only when the
     /// value actually changes, not for the initial null.
     /// </summary>
     public static readonly DependencyProperty LCPathProperty = DependencyProperty.Register("LCPath", typeof(string), typeof(PanelImageClick),
-        new PropertyMetadata(OnPdfPathChanged));
+        new PropertyMetadata(OnPathChanged));
     public string LCPath
     {
         get { return (string)GetValue(LCPathProperty); }
@@ -94,7 +94,7 @@ public partial class PanelImageClick : UserControl
     /// The cast holds because this callback is attached only to LCPathProperty, which is registered
     /// on this type.
     /// </summary>
-    static void OnPdfPathChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    static void OnPathChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
         var usercontrol = (PanelImageClick)d;
         usercontrol.VerifyPath();

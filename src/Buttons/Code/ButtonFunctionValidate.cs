@@ -129,9 +129,9 @@ public class ButtonFunctionValidate : Button
         DependencyProperty.Register("LCPath",
             typeof(string),
             typeof(ButtonFunctionValidate),
-            new PropertyMetadata(OnPdfPathChanged));
+            new PropertyMetadata(OnPathChanged));
 
-    private static void OnPdfPathChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    private static void OnPathChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
         ((ButtonFunctionValidate)d).VerifyPath();
     }
