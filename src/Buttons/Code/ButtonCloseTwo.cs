@@ -2,7 +2,6 @@ using PrileRel.Custom;
 using System.Windows.Media;
 using System.Windows;
 using System.Windows.Controls;
-using WpfApp = System.Windows.Application;
 
 namespace PrileRel.Components.Buttons.Code
 {

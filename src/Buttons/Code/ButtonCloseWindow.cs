@@ -3,7 +3,6 @@ using PrileRel.Dictionarys.Code;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using WpfApp = System.Windows.Application;
 
 namespace PrileRel.Components.Buttons.Code
 {
@@ -26,7 +25,7 @@ namespace PrileRel.Components.Buttons.Code
                     targetWindow = Window.GetWindow(this);
                 }
                 // CLOSING ENTIRE PROGRAM
-                WpfApp.Current.Shutdown();
+                Application.Current.Shutdown();
             };
         }
         public System.Windows.Media.FontFamily LCFontFamily

@@ -2,7 +2,6 @@ using PrileRel.Custom;
 using PrileRel.Dictionarys.Code;
 using System.Windows;
 using System.Windows.Controls;
-using WpfApp = System.Windows.Application;
 
 namespace PrileRel.Components.Buttons.Code
 {
@@ -22,7 +21,7 @@ namespace PrileRel.Components.Buttons.Code
         /// </summary>
         private void ButtonExit_Click(object sender, RoutedEventArgs e)
         {
-            WpfApp.Current.Shutdown();
+            Application.Current.Shutdown();
         }
         public System.Windows.Media.FontFamily LCFontFamily
         {

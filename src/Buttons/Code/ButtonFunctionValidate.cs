@@ -4,8 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using PrileRel.Custom;
 using PrileRel.Enums;
-using BRush = System.Windows.Media.Brush;
-using FFamily = System.Windows.Media.FontFamily;
 
 namespace PrileRel.Components.Buttons.Code;
 
@@ -55,15 +53,15 @@ public class ButtonFunctionValidate : Button
             typeof(ButtonFunctionValidate),
             new PropertyMetadata(DefaultProperties.lcFill));
 
-    public BRush LCForeground
+    public Brush LCForeground
     {
-        get => (BRush)GetValue(LCForegroundProperty);
+        get => (Brush)GetValue(LCForegroundProperty);
         set => SetValue(LCForegroundProperty, value);
     }
 
     public static readonly DependencyProperty LCForegroundProperty =
         DependencyProperty.Register("LCForeground",
-            typeof(BRush),
+            typeof(Brush),
             typeof(ButtonFunctionValidate),
             new PropertyMetadata(DefaultProperties.lcForeground));
 
@@ -91,15 +89,15 @@ public class ButtonFunctionValidate : Button
             typeof(ButtonFunctionValidate),
             new PropertyMetadata(Brushes.Black));
 
-    public FFamily LCFontFamily
+    public FontFamily LCFontFamily
     {
-        get => (FFamily)GetValue(LCFontFamilyProperty); 
+        get => (FontFamily)GetValue(LCFontFamilyProperty); 
         set => SetValue(LCFontFamilyProperty, value);
     }
     
     public static readonly DependencyProperty LCFontFamilyProperty =
         DependencyProperty.Register("LCFontFamily",
-            typeof(FFamily),
+            typeof(FontFamily),
             typeof(ButtonFunctionValidate),
             new PropertyMetadata(DefaultProperties.lcFontFamily));
 

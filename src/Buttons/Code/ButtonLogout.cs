@@ -3,9 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using PrileRel.Custom;
 using PrileRel.Dictionarys.Code;
-using BRush = System.Windows.Media.Brush;
-using BRushes = System.Windows.Media.Brushes;
-using FFamily = System.Windows.Media.FontFamily;
 
 namespace PrileRel.Components.Buttons.Code;
 
@@ -51,9 +48,9 @@ public class ButtonLogout : Button
             typeof(ButtonLogout),
             new PropertyMetadata(Brushes.DimGray));
 
-    public FFamily LCFontFamily
+    public FontFamily LCFontFamily
     {
-        get => (FFamily)GetValue(LCFontFamilyProperty); 
+        get => (FontFamily)GetValue(LCFontFamilyProperty); 
         set => SetValue(LCFontFamilyProperty, value);
     }
     
@@ -63,13 +60,13 @@ public class ButtonLogout : Button
     /// </summary>
     public static readonly DependencyProperty LCFontFamilyProperty =
         DependencyProperty.Register("LCFontFamily",
-            typeof(FFamily),
+            typeof(FontFamily),
             typeof(ButtonLogout),
             new PropertyMetadata(FontDictionary.RobotoCondensed));
 
-    public BRush LCForeground
+    public Brush LCForeground
     {
-        get => (BRush)GetValue(LCForegroundProperty);
+        get => (Brush)GetValue(LCForegroundProperty);
         set => SetValue(LCForegroundProperty, value);
     }
 
@@ -78,7 +75,7 @@ public class ButtonLogout : Button
     /// </summary>
     public static readonly DependencyProperty LCForegroundProperty =
         DependencyProperty.Register("LCForeground",
-            typeof(BRush),
+            typeof(Brush),
             typeof(ButtonLogout),
-            new PropertyMetadata(BRushes.White));
+            new PropertyMetadata(Brushes.White));
 }
