@@ -49,8 +49,7 @@ namespace PrileRel.Components.Panels {
         }
 
         private static void OnPathChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) {
-            var control = (PanaleImage)d;
-            control.VerifyPath();
+            ((PanaleImage)d).VerifyPath();
         }
 
         /// <summary>

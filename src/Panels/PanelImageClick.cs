@@ -79,7 +79,7 @@ public partial class PanelImageClick : UserControl
 
     public object CommandParameter
     {
-        get { return (object)GetValue(CommandParameterProperty); }
+        get { return GetValue(CommandParameterProperty); }
         set { SetValue(CommandParameterProperty, value); }
     }
     public static readonly DependencyProperty ClickCommandProperty =
@@ -96,8 +96,7 @@ public partial class PanelImageClick : UserControl
     /// </summary>
     static void OnPathChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
-        var usercontrol = (PanelImageClick)d;
-        usercontrol.VerifyPath();
+        ((PanelImageClick)d).VerifyPath();
     }
     void VerifyPath()
     {

@@ -51,7 +51,7 @@ public partial class SearchCategory : UserControl
     /// </summary>
     public static readonly DependencyProperty LCFontSizeProperty = DependencyProperty.Register("LCFontSize", typeof(int), typeof(SearchCategory), new PropertyMetadata(DefaultProperties.lcFontSize));
 
-    public static readonly DependencyProperty LCForegroundProperty = DependencyProperty.Register("LCForeground", typeof(SolidColorBrush), typeof(SearchCategory), new PropertyMetadata((DefaultProperties.lcForeground)));
+    public static readonly DependencyProperty LCForegroundProperty = DependencyProperty.Register("LCForeground", typeof(SolidColorBrush), typeof(SearchCategory), new PropertyMetadata(DefaultProperties.lcForeground));
 
     /// <summary>
     /// Runs when the icon button is pressed; with no command bound, the button still renders but

@@ -9,46 +9,46 @@ namespace PrileRel.Components.TextBoxs;
 
 public partial class TextBoxGroup : UserControl
 {
-    public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register("LCText", typeof(string), typeof(TextBoxGroup), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault)!);
+    public static readonly DependencyProperty LCTextProperty = DependencyProperty.Register("LCText", typeof(string), typeof(TextBoxGroup), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
-    public static readonly DependencyProperty LCAllowPointProperty = DependencyProperty.Register("LCAllowPoint", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(false)!);
+    public static readonly DependencyProperty LCAllowPointProperty = DependencyProperty.Register("LCAllowPoint", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(false));
 
-    public static readonly DependencyProperty LCAllowCommaProperty = DependencyProperty.Register("LCAllowComma", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(false)!);
+    public static readonly DependencyProperty LCAllowCommaProperty = DependencyProperty.Register("LCAllowComma", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(false));
 
     /// <summary>
     /// LCFontSize, LCWidth and LCMaxLength are int, so hosts must give whole numbers.
     /// </summary>
-    public static readonly DependencyProperty LCFontSizeProperty = DependencyProperty.Register("LCFontSize", typeof(int), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcFontSize)!);
+    public static readonly DependencyProperty LCFontSizeProperty = DependencyProperty.Register("LCFontSize", typeof(int), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcFontSize));
 
-    public static readonly DependencyProperty LCTitleProperty = DependencyProperty.Register("LCTitle", typeof(string), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcText)!);
+    public static readonly DependencyProperty LCTitleProperty = DependencyProperty.Register("LCTitle", typeof(string), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcText));
 
-    public static readonly DependencyProperty LCFontFamilyProperty = DependencyProperty.Register("LCFontFamily", typeof(FontFamily), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcFontFamily)!);
+    public static readonly DependencyProperty LCFontFamilyProperty = DependencyProperty.Register("LCFontFamily", typeof(FontFamily), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcFontFamily));
 
     /// <summary>
     /// New fields default to upper-case input.
     /// </summary>
-    public static readonly DependencyProperty LCCharacterCasingProperty = DependencyProperty.Register("LCCharacterCasing", typeof(CharacterCasing), typeof(TextBoxGroup), new PropertyMetadata(CharacterCasing.Upper)!);
+    public static readonly DependencyProperty LCCharacterCasingProperty = DependencyProperty.Register("LCCharacterCasing", typeof(CharacterCasing), typeof(TextBoxGroup), new PropertyMetadata(CharacterCasing.Upper));
 
-    public static readonly DependencyProperty LCForegroundTitleProperty = DependencyProperty.Register("LCForegroundTitle", typeof(SolidColorBrush), typeof(TextBoxGroup), new PropertyMetadata(Brushes.DarkGray)!);
+    public static readonly DependencyProperty LCForegroundTitleProperty = DependencyProperty.Register("LCForegroundTitle", typeof(SolidColorBrush), typeof(TextBoxGroup), new PropertyMetadata(Brushes.DarkGray));
 
-    public static readonly DependencyProperty LCForegroundProperty = DependencyProperty.Register("LCForeground", typeof(SolidColorBrush), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcForeground)!);
+    public static readonly DependencyProperty LCForegroundProperty = DependencyProperty.Register("LCForeground", typeof(SolidColorBrush), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcForeground));
 
-    public static readonly DependencyProperty LCIsEnabledProperty = DependencyProperty.Register("LCIsEnabled", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(true)!);
+    public static readonly DependencyProperty LCIsEnabledProperty = DependencyProperty.Register("LCIsEnabled", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(true));
 
     /// <summary>
     /// Default limit is 255 characters.
     /// </summary>
-    public static readonly DependencyProperty LCMaxLengthProperty = DependencyProperty.Register("LCMaxLength", typeof(int), typeof(TextBoxGroup), new PropertyMetadata(255)!);
+    public static readonly DependencyProperty LCMaxLengthProperty = DependencyProperty.Register("LCMaxLength", typeof(int), typeof(TextBoxGroup), new PropertyMetadata(255));
 
-    public static readonly DependencyProperty LCWidthProperty = DependencyProperty.Register("LCWidth", typeof(int), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcWidht)!);
+    public static readonly DependencyProperty LCWidthProperty = DependencyProperty.Register("LCWidth", typeof(int), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcWidht));
 
-    public static readonly DependencyProperty LCPreviewTextInputProperty = DependencyProperty.Register("LCPreviewTextInput", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(false)!);
+    public static readonly DependencyProperty LCPreviewTextInputProperty = DependencyProperty.Register("LCPreviewTextInput", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(false));
 
-    public static readonly DependencyProperty LCIsControlXProperty = DependencyProperty.Register("LCIsControlX", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(true)!);
+    public static readonly DependencyProperty LCIsControlXProperty = DependencyProperty.Register("LCIsControlX", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(true));
 
-    public static readonly DependencyProperty LCIsControlVProperty = DependencyProperty.Register("LCIsControlV", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(true)!);
+    public static readonly DependencyProperty LCIsControlVProperty = DependencyProperty.Register("LCIsControlV", typeof(bool), typeof(TextBoxGroup), new PropertyMetadata(true));
 
-    public static readonly DependencyProperty LCBorderProperty = DependencyProperty.Register("LCBorder", typeof(Brush), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcBorder)!);
+    public static readonly DependencyProperty LCBorderProperty = DependencyProperty.Register("LCBorder", typeof(Brush), typeof(TextBoxGroup), new PropertyMetadata(DefaultProperties.lcBorder));
 
     public TextBoxGroup()
     {

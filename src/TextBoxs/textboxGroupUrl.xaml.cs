@@ -152,13 +152,9 @@ namespace PrileRel.Components.TextBoxs
         /// </summary>
         private void btnFolderDialog_Click(object sender, RoutedEventArgs e)
         {
-            Microsoft.Win32.OpenFolderDialog dialog;
+            var dialog = new Microsoft.Win32.OpenFolderDialog();
 
-            dialog = new Microsoft.Win32.OpenFolderDialog();
-
-            bool? sucesso = dialog.ShowDialog();
-
-            if (sucesso == true)
+            if (dialog.ShowDialog() == true)
             {
                 LCText = dialog.FolderName;
             }
@@ -166,9 +162,7 @@ namespace PrileRel.Components.TextBoxs
 
         private void btnFileDialog_Click(object sender, RoutedEventArgs e)
         {
-            Microsoft.Win32.OpenFileDialog dialog;
-
-            dialog = new Microsoft.Win32.OpenFileDialog();
+            var dialog = new Microsoft.Win32.OpenFileDialog();
             // The image filter comes first, so it is preselected. The second entry lets any file
             // through.
             dialog.Title = "Selecione um arquivo";
@@ -176,9 +170,7 @@ namespace PrileRel.Components.TextBoxs
             // With a single selection, FileName holds the one chosen path.
             dialog.Multiselect = false;
 
-            bool? sucesso = dialog.ShowDialog();
-
-            if (sucesso == true)
+            if (dialog.ShowDialog() == true)
             {
                 LCText = dialog.FileName;
             }
