@@ -76,7 +76,7 @@ public partial class TextBoxDetail : UserControl
     }
     #endregion
     #region [Methods]
-    private async void TextProperty_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+    private void TextProperty_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
     {
     }
     /// <summary>
